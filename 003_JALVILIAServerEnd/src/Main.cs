@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Forms;
 using JALVILIA.Infrastructure;
 using JALVILIA.Infrastructure.Helper;
-using JALVILIA.Infrastructure.Authenticate;
 using JALVILIA.Entity;
 
 namespace JALVILIA.Server.End

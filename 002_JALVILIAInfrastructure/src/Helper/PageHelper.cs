@@ -96,23 +96,23 @@ namespace JALVILIA.Infrastructure.Helper
             // The local AutoUpdate.xml must have Url and an Application node with applicationId,
             // or this throws. The server copy is downloaded into a temp folder and compared. The
             // result is false when no copy arrives.
-            XmlFiles src = new XmlFiles(Application.StartupPath + "\\AutoUpdate.xml");
+            XmlFiles src = new XmlFiles(Path.Combine(Application.StartupPath, "AutoUpdate.xml"));
 
             AppUpdater appUpdater = new AppUpdater();
             appUpdater.UpdaterUrl = src.GetNodeValue("//Url") + "/AutoUpdate.xml";
 
-            string versionUpdatePath = Environment.GetEnvironmentVariable("Temp") + "\\_" + src.FindNode("//Application").Attributes["applicationId"].Value + "_y_x_m_\\";
+            string versionUpdatePath = Path.Combine(Path.GetTempPath(), "_" + src.FindNode("//Application").Attributes["applicationId"].Value + "_y_x_m_");
             appUpdater.DownAutoUpdateFile(versionUpdatePath);
 
             Hashtable table = new Hashtable();
 
-            string appTempAutoUpdateFile = versionUpdatePath + "\\AutoUpdate.xml";
+            string appTempAutoUpdateFile = Path.Combine(versionUpdatePath, "AutoUpdate.xml");
             if (!File.Exists(appTempAutoUpdateFile))
             {
                 return false;
             }
 
-            return appUpdater.CheckForUpdate(appTempAutoUpdateFile, Application.StartupPath + "\\AutoUpdate.xml", out table) > 0;
+            return appUpdater.CheckForUpdate(appTempAutoUpdateFile, Path.Combine(Application.StartupPath, "AutoUpdate.xml"), out table) > 0;
         }
     }
 }
