@@ -145,8 +145,8 @@ namespace JALVILIA.Infrastructure
                     break;
                 case "Polish":
                     retlanguage[0] = "angielski";
-                    retlanguage[1] = "Chiński (trad)";
-                    retlanguage[2] = "Chiński (upr)";
+                    retlanguage[1] = "Chiński (upr)";
+                    retlanguage[2] = "Chiński (trad)";
                     retlanguage[3] = "francuski";
                     retlanguage[4] = "niemiecki";
                     retlanguage[5] = "włoski";

@@ -8,6 +8,18 @@ namespace JALVILIA.Server.End.UserMaintenance
     public partial class UserMaintenanceMessage : BaseForm
     {
         /// <summary>
+        /// Named codes for the int constructor.
+        /// </summary>
+        public enum UserMessageModel
+        {
+            UnUpdate = 0,
+            Update = 1,
+            Name = 2,
+            Email = 3,
+            EmailCheck = 4
+        }
+
+        /// <summary>
         /// Shows no message: every text box starts hidden, so only the OK button appears.
         /// </summary>
         public UserMaintenanceMessage()
@@ -69,6 +81,8 @@ namespace JALVILIA.Server.End.UserMaintenance
                     break;
             }
         }
+
+        public UserMaintenanceMessage(UserMessageModel model) : this((int)model) { }
 
         /// <summary>
         /// Also reached by Enter, since this button is the form's AcceptButton.
