@@ -68,16 +68,13 @@ namespace JALVILIA.Tests
 
                 Main main = new Main();
                 main.Show();
-                List<DialogSeen> seen = new List<DialogSeen>();
-                Ui.Dialogs(() => Ui.Click(main, "ToolStripMenuItemLogin"), dialog =>
+                List<DialogSeen> seen = Ui.Dialogs(() => Ui.Click(main, "ToolStripMenuItemLogin"), dialog =>
                 {
                     if (!(dialog is Login)) return;
                     Ui.Set(dialog, "TextBoxUserAccount", account);
                     Ui.Set(dialog, "TextBoxCorporationNo", corporationNo);
                     Ui.Set(dialog, "TextBoxPassword", password);
-                    // The message opens while the login dialog is being answered, so it is
-                    // watched for by a Dialogs call of its own.
-                    seen = Ui.Dialogs(() => Ui.Click(dialog, "ButtonLogin"));
+                    Ui.Click(dialog, "ButtonLogin");
                 });
 
                 Assert.Equal(new[] { message }, seen.Where(d => d.Type == "LoginMessage").SelectMany(d => d.Texts));
