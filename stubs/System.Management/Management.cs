@@ -39,11 +39,6 @@ namespace System.Management
             objects = items.ToList();
         }
 
-        public int Count
-        {
-            get { return objects.Count; }
-        }
-
         public IEnumerator GetEnumerator()
         {
             return objects.GetEnumerator();
