@@ -116,6 +116,18 @@ namespace JALVILIA.WebServer
             }
         }
 
+        /// <summary>
+        /// What M0030 ("FeedBack") or M0033 ("Password") kept, in order: corporation info id,
+        /// account, text and e-mail of each. Only tests call it.
+        /// </summary>
+        public List<string[]> Notices(string kind)
+        {
+            lock (sync)
+            {
+                return notices.Where(n => n.Kind == kind).Select(n => new[] { n.CorporationInfoId, n.Account, n.Text, n.Email }).ToList();
+            }
+        }
+
         public void Start()
         {
             if (listener != null)
@@ -227,7 +239,7 @@ namespace JALVILIA.WebServer
                     case "M0003": return EditUser(arg("staffInfoId"), arg("name"), arg("sex"), arg("email"));
                     case "M0010": return SearchUsers(arg("corporationInfoId"), arg("condition"), arg("value"));
                     case "M0011": return Login(arg("account"), arg("corporationNo"), arg("password"), arg("role"), arg("mac"), ip);
-                    case "M0012": return SaveVpn(arg("corporationInfoId"), arg("account"), arg("refreshTime"), arg("domain"), arg("refreshTimeSpan"), ip);
+                    case "M0012": return SaveVpn(arg("corporationInfoId"), arg("refreshTime"), arg("refreshTimeSpan"), ip);
                     case "M0014": return DeleteUser(arg("staffInfoId"));
                     case "M0015": return SetActive(arg("staffInfoId"), false);
                     case "M0016": return AddUser(arg("corporationInfoId"), arg("account"), arg("name"), arg("sex"), arg("email"), arg("password"));
@@ -335,7 +347,7 @@ namespace JALVILIA.WebServer
             return Result("RESULT", "1");
         }
 
-        private string SaveVpn(string corporationInfoId, string account, string refreshTime, string domain, string refreshTimeSpan, string ip)
+        private string SaveVpn(string corporationInfoId, string refreshTime, string refreshTimeSpan, string ip)
         {
             int span;
             if (FindCorporation(corporationInfoId) == null || !int.TryParse(refreshTimeSpan, out span))
@@ -350,8 +362,6 @@ namespace JALVILIA.WebServer
                 vpns.Add(vpn);
             }
 
-            vpn.Account = account;
-            vpn.Domain = domain;
             vpn.IP = ip;
             vpn.RefreshTime = refreshTime;
             vpn.RefreshTimeSpan = span;
@@ -524,7 +534,7 @@ namespace JALVILIA.WebServer
         /// </summary>
         private string Record(string kind, string corporationInfoId, string account, string text, string email)
         {
-            notices.Add(new Notice { Kind = kind, CorporationInfoId = corporationInfoId, Account = account, Text = text, Email = email, Time = DateTime.Now });
+            notices.Add(new Notice { Kind = kind, CorporationInfoId = corporationInfoId, Account = account, Text = text, Email = email });
             return Result("RESULT", "1");
         }
 
@@ -582,7 +592,7 @@ namespace JALVILIA.WebServer
 
         private class VpnRecord
         {
-            public string Id, CorporationInfoId, Account, Domain, IP, RefreshTime;
+            public string Id, CorporationInfoId, IP, RefreshTime;
             public int RefreshTimeSpan;
             public DateTime Saved;
         }
@@ -590,7 +600,6 @@ namespace JALVILIA.WebServer
         private class Notice
         {
             public string Kind, CorporationInfoId, Account, Text, Email;
-            public DateTime Time;
         }
 
         #endregion

@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using JALVILIA.Entity;
-using JALVILIA.Infrastructure.Message;
 using JALVILIA.Server.End;
 using Xunit;
 
@@ -47,13 +46,14 @@ namespace JALVILIA.Tests
             }
         }
 
+        // The texts are those that Resource.English.LoginMessage documents: the program starts in English.
         [Theory]
-        [InlineData("", Ui.CorporationNo, Ui.Password, false, ErrorMessage.Server.S_0001)]
-        [InlineData(Ui.Account, "", Ui.Password, false, ErrorMessage.Server.S_0012)]
-        [InlineData(Ui.Account, Ui.CorporationNo, "", false, ErrorMessage.Server.S_0002)]
-        [InlineData(Ui.Account, Ui.CorporationNo, Ui.Password, true, InformationMessage.Server.S_0016)]
-        [InlineData(Ui.Account, Ui.CorporationNo, "wrong", false, InformationMessage.Server.S_0017)]
-        [InlineData("nobody", Ui.CorporationNo, Ui.Password, false, InformationMessage.Server.S_0018)]
+        [InlineData("", Ui.CorporationNo, Ui.Password, false, "Failed to Input User, Please retry to input!")]
+        [InlineData(Ui.Account, "", Ui.Password, false, "DIP VPN")]
+        [InlineData(Ui.Account, Ui.CorporationNo, "", false, "Failed to Input Password, Please retry to input!")]
+        [InlineData(Ui.Account, Ui.CorporationNo, Ui.Password, true, "User")]
+        [InlineData(Ui.Account, Ui.CorporationNo, "wrong", false, "Password")]
+        [InlineData("nobody", Ui.CorporationNo, Ui.Password, false, "Welcome to DIP VPN")]
         public void LoginShowsTheMessageForItsCase(string account, string corporationNo, string password, bool locked, string message)
         {
             Ui.Run(server =>
@@ -87,19 +87,21 @@ namespace JALVILIA.Tests
             Ui.Run(server =>
             {
                 Main main = new Main();
-                Form about = null;
+                bool closing = false, closedByOK = false;
                 List<DialogSeen> seen = Ui.Dialogs(() => Ui.Click(main, "ToolStripMenuItemAbout"), dialog =>
                 {
                     if (!(dialog is About)) return;
-                    about = dialog;
+                    dialog.FormClosing += (sender, e) => closing = true;
                     Ui.Click(dialog, "ButtonOK");
+                    // Read before the dialog watcher closes whatever is still open.
+                    closedByOK = closing;
                 });
 
                 Assembly program = typeof(Main).Assembly;
                 List<string> texts = seen.Single(d => d.Type == "About").Texts;
                 Assert.Contains(program.GetCustomAttribute<AssemblyTitleAttribute>().Title, texts);
                 Assert.Contains(texts, text => text.Contains(program.GetName().Version.ToString()));
-                Assert.NotEqual(DialogResult.None, about.DialogResult);
+                Assert.True(closedByOK);
             });
         }
     }

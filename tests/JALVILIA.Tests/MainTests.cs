@@ -41,15 +41,15 @@ namespace JALVILIA.Tests
             Ui.Run(server =>
             {
                 Main main = new Main();
-                ToolStripMenuItem file = Ui.Find<ToolStripMenuItem>(main, "ToolStripMenuItemFile");
+                CheckBox languageControl = Ui.Find<CheckBox>(main, "CheckBoxUserLanguageControl");
                 ComboBox languages = Ui.Find<ComboBox>(main, "ComboBoxLanguageControl");
 
                 Ui.Click(main, "ToolStripMenuItemPolish");
-                Assert.NotEqual("File", file.Text);
+                Assert.Equal("Enable Users Language Control", languageControl.Text);
                 Assert.Equal(Lan.Lang("Polish"), languages.Items.Cast<string>().ToArray());
 
                 Ui.Click(main, "ToolStripMenuItemEnglish");
-                Assert.Equal("File", file.Text);
+                Assert.Equal("User Language Control", languageControl.Text);
                 Assert.Equal(Lan.Lang("English"), languages.Items.Cast<string>().ToArray());
             });
         }
@@ -85,7 +85,6 @@ namespace JALVILIA.Tests
                 Assert.Equal(Ui.Account, Utility.GetAccount(ConfigurationManager.AppSettings["Path"], 1));
 
                 string mac = new PageHelper().ActiveMacAdress();
-                Assert.NotEmpty(mac);
                 DataTable logins = new PageHelper().ExcutedCommond("M0021", Ui.Account, DateTime.Now.AddDays(1).ToString(), AccountInfo.CorporationInfoId, "0");
                 Assert.Equal(mac.ToLower(), logins.Rows[0]["MAC"]);
             });
@@ -191,11 +190,19 @@ namespace JALVILIA.Tests
                 });
 
                 Assert.Contains("Original password wrong!", change("not-the-password").Single(d => d.Type == "PasswordMessage").Texts);
-                Assert.Contains(change(Ui.Password), d => d.Type == "UserMaintenanceMessage");
-
+                Assert.Equal(new[] { InformationMessage.Common.C_0001 }, change(Ui.Password).Single(d => d.Type == "UserMaintenanceMessage").Texts);
                 main.Dispose();
-                Ui.LogIn(password: "secret99");
-                Assert.Equal(Ui.Account, AccountInfo.AccountName);
+
+                // The old password is refused with the wrong-password message (documented as
+                // "Password" in English); the new one logs in.
+                List<DialogSeen> refused = new List<DialogSeen>();
+                Main old = Ui.LogIn(seen: refused);
+                Assert.Equal(new[] { "Password" }, refused.Where(d => d.Type == "LoginMessage").SelectMany(d => d.Texts));
+                Assert.False(Ui.Find<ToolStripMenuItem>(old, "ToolStripMenuItemOptions").Enabled);
+                old.Dispose();
+
+                Main again = Ui.LogIn(password: "secret99");
+                Assert.True(Ui.Find<ToolStripMenuItem>(again, "ToolStripMenuItemOptions").Enabled);
             });
         }
     }

@@ -216,13 +216,14 @@ namespace JALVILIA.Tests
         }
 
         /// <summary>
-        /// Opens the main window and logs in through File → Login.
+        /// Opens the main window and logs in through File → Login; the dialogs seen go to seen
+        /// when it is given.
         /// </summary>
-        public static Main LogIn(string account = Account, string corporationNo = CorporationNo, string password = Password)
+        public static Main LogIn(string account = Account, string corporationNo = CorporationNo, string password = Password, List<DialogSeen> seen = null)
         {
             Main main = new Main();
             main.Show();
-            Dialogs(() => Click(main, "ToolStripMenuItemLogin"), dialog =>
+            List<DialogSeen> dialogs = Dialogs(() => Click(main, "ToolStripMenuItemLogin"), dialog =>
             {
                 if (!(dialog is Login)) return;
                 Set(dialog, "TextBoxUserAccount", account);
@@ -230,6 +231,7 @@ namespace JALVILIA.Tests
                 Set(dialog, "TextBoxPassword", password);
                 Click(dialog, "ButtonLogin");
             });
+            if (seen != null) seen.AddRange(dialogs);
             return main;
         }
     }

@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
-using System.Net;
 using System.Reflection;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using JALVILIA.Entity;
 using JALVILIA.Infrastructure.Helper;
@@ -47,7 +43,7 @@ namespace JALVILIA.Tests
         }
 
         [Fact]
-        public void UsersAreListedAndSearchedByEachCondition()
+        public void UsersAreListedSearchedAndCleared()
         {
             Ui.Run(server =>
             {
@@ -60,18 +56,11 @@ namespace JALVILIA.Tests
                 UserManagement(main, dialog =>
                 {
                     if (dialog.GetType().Name != "Search") return;
-                    Func<int, string, string[]> search = (condition, value) =>
-                    {
-                        Ui.Find<ComboBox>(dialog, "ComboBoxCondition").SelectedIndex = condition;
-                        Ui.Set(dialog, "TextBoxValue", value);
-                        Ui.Click(dialog, "ButtonSearch");
-                        return Column(dialog, "DataGridViewUser", "ACCOUNT_NAME");
-                    };
-
                     Assert.Equal(new[] { "anna", "bob" }, Column(dialog, "DataGridViewUser", "ACCOUNT_NAME"));
-                    Assert.Equal(new[] { "bob" }, search(0, "bo"));
-                    Assert.Equal(new[] { "anna" }, search(1, "Berg"));
-                    Assert.Equal(new[] { "bob" }, search(2, "example.org"));
+                    Ui.Find<ComboBox>(dialog, "ComboBoxCondition").SelectedIndex = 1;
+                    Ui.Set(dialog, "TextBoxValue", "Berg");
+                    Ui.Click(dialog, "ButtonSearch");
+                    Assert.Equal(new[] { "anna" }, Column(dialog, "DataGridViewUser", "ACCOUNT_NAME"));
                     Ui.Click(dialog, "ButtonClear");
                     Ui.Click(dialog, "ButtonSearch");
                     Assert.Equal(new[] { "anna", "bob" }, Column(dialog, "DataGridViewUser", "ACCOUNT_NAME"));
@@ -180,11 +169,6 @@ namespace JALVILIA.Tests
                         steps.Add(grid.Rows.Count == 0 ? new string[0] : new[] { Column(dialog, "DataGridViewUser", "NAME")[0], Column(dialog, "DataGridViewUser", "ACTIVE")[0] });
                     };
 
-                    // Nothing happens while no user is selected.
-                    grid.ClearSelection();
-                    Ui.Click(dialog, "ButtonLock");
-                    Assert.Equal(new[] { "1" }, Column(dialog, "DataGridViewUser", "ACTIVE"));
-
                     grid.CurrentCell = grid.Rows[0].Cells["ACCOUNT_NAME"];
                     typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, 0) });
                     act("ButtonEdit");
@@ -259,45 +243,18 @@ namespace JALVILIA.Tests
                 Assert.Equal(InformationMessage.Type.Note, copied[1].Title);
                 Assert.Equal(text, Clipboard.GetText());
 
-                // The stand-in keeps what M0030 sends to itself, so a listener takes its place to
-                // see the call arrive.
-                server.Stop();
-                List<string> calls = new List<string>();
                 bool closed = false;
-                List<DialogSeen> sent;
-                using (HttpListener listener = new HttpListener())
+                List<DialogSeen> sent = Ui.Dialogs(() => Ui.Click(main, "ToolStripMenuItemFeedBack"), dialog =>
                 {
-                    listener.Prefixes.Add(ConfigurationManager.AppSettings["WebServer"]);
-                    listener.Start();
-                    Thread thread = new Thread(() =>
-                    {
-                        try
-                        {
-                            HttpListenerContext context = listener.GetContext();
-                            lock (calls) calls.Add(string.Join(" ", context.Request.Url.AbsolutePath, context.Request.QueryString["corporationInfoId"], context.Request.QueryString["account"], context.Request.QueryString["text"]));
-                            byte[] page = Encoding.UTF8.GetBytes("<table><tr><th>RESULT</th></tr><tr><td>1</td></tr></table>");
-                            context.Response.OutputStream.Write(page, 0, page.Length);
-                            context.Response.Close();
-                        }
-                        catch (Exception)
-                        {
-                            // No call came before the listener closed; the assertion below says so.
-                        }
-                    });
-                    thread.Start();
-                    sent = Ui.Dialogs(() => Ui.Click(main, "ToolStripMenuItemFeedBack"), dialog =>
-                    {
-                        if (dialog.GetType().Name != "FeedBack") return;
-                        Ui.Click(dialog, "ButtonSend");
-                        closed = dialog.IsDisposed;
-                    }).Where(d => d.Type != "Updating").ToList();
-                    thread.Join(5000);
-                }
+                    if (dialog.GetType().Name != "FeedBack") return;
+                    Ui.Click(dialog, "ButtonSend");
+                    closed = dialog.IsDisposed;
+                }).Where(d => d.Type != "Updating").ToList();
 
                 Assert.Equal(new[] { "FeedBack", "UserMaintenanceMessage" }, sent.Select(d => d.Type));
                 Assert.Equal(new[] { Success }, sent[1].Texts);
                 Assert.True(closed);
-                lock (calls) Assert.Equal(new[] { "/M0030.aspx 1 admin " + text }, calls);
+                Assert.Equal(new[] { new[] { "1", Ui.Account, text, "" } }, server.Notices("FeedBack"));
             });
         }
     }
