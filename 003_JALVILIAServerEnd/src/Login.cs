@@ -145,8 +145,8 @@ namespace JALVILIA.Server.End
                         // state.
                         Utility.SetAccount(AccountInfo.AccountName, AccountInfo.CorporationNo, this.CheckBoxMark.Checked, passWord, path); 
 
-                        // The value steps from 50 down to 30 here, so the bar moves backward just
-                        // before the form closes.
+                        // SetProgressBarValue performs that many steps, so the last 30 fill the
+                        // bar (20 + 50 + 30) just before the form closes.
                         SetProgressBarValue(this.ProgressBarProcess, 30);
 
                         this.Close();

@@ -136,7 +136,9 @@ namespace JALVILIA.Server.End
                 ToolStripStatusLabelRun.Visible = false;
                 LabelNextRefreshTimeValue.Visible = false;
                 LabelCalculate.Visible = false;
-                // Clears the cached refresh schedule and span so the next Run starts from nothing.
+                // Clears the cached IP, refresh schedule and span so the next Run starts from
+                // nothing.
+                GlobalSys.IP = null;
                 GlobalSys.DateTimeList.Clear();
                 GlobalSys.RefreshTimeSpanMinutes = 0;
             }

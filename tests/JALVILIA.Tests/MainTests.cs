@@ -47,6 +47,7 @@ namespace JALVILIA.Tests
                 Ui.Click(main, "ToolStripMenuItemPolish");
                 Assert.Equal("Enable Users Language Control", languageControl.Text);
                 Assert.Equal(Lan.Lang("Polish"), languages.Items.Cast<string>().ToArray());
+                Assert.Equal("Chiński (trad)", languages.Items[Utility.ToLanguageIndex("Chinese.T") - 1]);
 
                 Ui.Click(main, "ToolStripMenuItemEnglish");
                 Assert.Equal("User Language Control", languageControl.Text);
@@ -106,6 +107,11 @@ namespace JALVILIA.Tests
                 Ui.Click(main, "ButtonStop");
                 Assert.Equal(string.Empty, ip.Text);
                 Assert.True(Ui.Find<Button>(main, "ButtonRun").Enabled);
+
+                // Run again after Stop records the unchanged IP anew, starting the span from nothing.
+                Ui.Click(main, "ButtonRun");
+                Assert.Equal("127.0.0.1", ip.Text);
+                Assert.Single(GlobalSys.DateTimeList);
             });
         }
 

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using JALVILIA.Entity;
 using JALVILIA.Infrastructure.Helper;
@@ -133,6 +134,9 @@ namespace JALVILIA.Tests
                 Assert.Equal(cases.Select(c => c[4]), seen.Where(d => d.Type == "UserMaintenanceMessage").Select(d => d.Texts.Single()));
                 Assert.Empty(listed);
             });
+
+            // A long address without an at sign is refused at once.
+            Assert.True(Task.Run(() => Assert.False(Utility.IsEmail("anna" + new string('x', 40) + "examplecom"))).Wait(10000));
         }
 
         [Fact]
@@ -223,6 +227,9 @@ namespace JALVILIA.Tests
 
                 Assert.Equal(new[] { new[] { "admin", "admin2" }, new[] { "admin", "admin2" }, new[] { "admin" }, new string[0] }, lists);
             });
+
+            // Two logins in the same second give two identical rows; both are read.
+            Assert.Equal(2, "<table><tr><th>account_name</th></tr><tr><td>admin</td></tr><tr><td>admin</td></tr></table>".HtmlToDataTable().Rows.Count);
         }
 
         [Fact]

@@ -66,7 +66,7 @@ namespace JALVILIA.Infrastructure.Helper
         /// </summary>
         public static bool IsEmail(this string value)
         {
-            string pattern = @"^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])*@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$";
+            string pattern = @"^([0-9a-zA-Z]([-.\w]*[0-9a-zA-Z])?@([0-9a-zA-Z][-\w]*[0-9a-zA-Z]\.)+[a-zA-Z]{2,9})$";
             string input = value;
 
             return Regex.IsMatch(input, pattern);
@@ -153,9 +153,9 @@ namespace JALVILIA.Infrastructure.Helper
                 DataRow row = result.NewRow();
                 int index = 0; int empty = 1;
 
-                // Cuts the row just read, which on the first pass is the header row. Replace
-                // removes every identical copy of it, so duplicate rows are read once.
-                td = td.Replace(td.GetSnatchString("<tr>", "</tr>", true), string.Empty);
+                // Cuts the row just read, which on the first pass is the header row. Only its
+                // first copy is removed, so duplicate rows are each read.
+                td = td.RemoveFirst(td.GetSnatchString("<tr>", "</tr>", true));
 
                 if (td.Trim().IsNullOrEmpty())
                     break;
@@ -172,7 +172,7 @@ namespace JALVILIA.Infrastructure.Helper
 
                 if (empty == 0)
                     result.Rows.Add(row);
-            } while (td.Replace(td.GetSnatchString("<tr>", "</tr>", true), string.Empty).Trim().IsNotNullOrEmpty());
+            } while (td.RemoveFirst(td.GetSnatchString("<tr>", "</tr>", true)).Trim().IsNotNullOrEmpty());
 
             return result;
         }
@@ -205,6 +205,15 @@ namespace JALVILIA.Infrastructure.Helper
                 ret = string.Empty;
             }
             return ret;
+        }
+
+        /// <summary>
+        /// Removes the first copy of value only; an empty value throws, as string.Replace does.
+        /// </summary>
+        public static string RemoveFirst(this string sourceString, string value)
+        {
+            int index = value.Length == 0 ? -1 : sourceString.IndexOf(value, StringComparison.Ordinal);
+            return index < 0 ? sourceString.Replace(value, string.Empty) : sourceString.Remove(index, value.Length);
         }
 
         #endregion

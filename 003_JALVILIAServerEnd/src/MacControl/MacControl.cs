@@ -161,10 +161,11 @@ namespace JALVILIA.Server.End.MacControl
                 // check above (Count > 1) means at least one real row exists.
                 for (int i = 0; i < this.DataGridViewMacControlList.Rows.Count - 1; i++)
                 {
-                    if (this.TextBoxMac.Text == this.DataGridViewMacControlList.Rows[i].Cells[1].Value.ToString())
+                    if (this.TextBoxMac.Text.Trim() == this.DataGridViewMacControlList.Rows[i].Cells[1].Value.ToString())
                     {
                         MacControlMessage messagebox = new MacControlMessage();
                         messagebox.ShowDialog();
+                        messagebox.Dispose();
                         // A match in the grid skips the database call below; the list is still
                         // reloaded afterwards.
                         flag = false;
@@ -183,6 +184,7 @@ namespace JALVILIA.Server.End.MacControl
                             //MAC存在警告
                             UserMaintenance.UserMaintenanceMessage messagebox = new UserMaintenance.UserMaintenanceMessage(0);
                             messagebox.ShowDialog();
+                            messagebox.Dispose();
                             break;
                         }
                     case "1":
@@ -190,6 +192,7 @@ namespace JALVILIA.Server.End.MacControl
                             //成功
                             UserMaintenance.UserMaintenanceMessage messagebox = new UserMaintenance.UserMaintenanceMessage(1);
                             messagebox.ShowDialog();
+                            messagebox.Dispose();
                             break;
                         }
                 }
@@ -206,7 +209,7 @@ namespace JALVILIA.Server.End.MacControl
         private void DataGridViewMacControlList_CellClick(object sender, DataGridViewCellEventArgs e)
         {
             // Delete is enabled only when the clicked row has a non-empty id in column 0.
-            ButtonDelete.Enabled = Utility.IsNotNullOrEmpty(DataGridViewMacControlList.CurrentRow.Cells[0].Value.ToString());
+            ButtonDelete.Enabled = Utility.IsNotNullOrEmpty(Convert.ToString(DataGridViewMacControlList.CurrentRow.Cells[0].Value));
         }
 
         /// <summary>
@@ -224,6 +227,7 @@ namespace JALVILIA.Server.End.MacControl
                     {
                         UserMaintenance.UserMaintenanceMessage messagebox = new UserMaintenance.UserMaintenanceMessage(0);
                         messagebox.ShowDialog();
+                        messagebox.Dispose();
                         break;
                     }
                 case "1":
@@ -231,6 +235,7 @@ namespace JALVILIA.Server.End.MacControl
                         //成功
                         UserMaintenance.UserMaintenanceMessage messagebox = new UserMaintenance.UserMaintenanceMessage(1);
                         messagebox.ShowDialog();
+                        messagebox.Dispose();
                         break;
                     }
             }
@@ -267,7 +272,7 @@ namespace JALVILIA.Server.End.MacControl
         {
             // Column 3 is the MAC column, so a double click copies that row's address into the add
             // box.
-            TextBoxMac.Text = DataGridViewUserMac.CurrentRow.Cells[3].Value.ToString();
+            TextBoxMac.Text = Convert.ToString(DataGridViewUserMac.CurrentRow.Cells[3].Value);
         }
 
         private void ButtonReflash_Click(object sender, EventArgs e)
